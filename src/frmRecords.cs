@@ -317,7 +317,7 @@ namespace GPRS_Utility
                 }
                 //Show Event Message
                 for (int j = 0; j < frmMain.SystemEvtNum + frmMain.CustomEvtNum; j++)
-                    bResult &= Getting.getEventMsgU((uint)j + 1, out rdEvt[j].cMessage, out DeviceID);
+                    bResult &= Getting.getEventMsgU((uint)j + 1, out rdEvt[j + 1].cMessage, out DeviceID);
                 //Get Total Number
                 bResult &= Getting.getEventRD(0, out nTotalNum, out Year, out Time, out EvtID, out EvtNumber, out EvtCi, out DeviceID);
                 lblEvtTotalNum.Text = nTotalNum.ToString();                
