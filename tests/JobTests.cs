@@ -240,7 +240,7 @@ namespace GPRS_Utility.Tests
         [Fact]
         public void EventMessages_ShowsTheUnitsMessagesOneToFour()
         {
-            using (var rig = new Rig("@EVTE3;Door opened"))
+            using (var rig = new Rig())
             {
                 rig.Login();
                 frmSysEvtMsg messages = rig.Open<frmSysEvtMsg>("tsp_btnSysEvtMsg");
