@@ -876,8 +876,8 @@ namespace GPRS_Utility
                 }
 
                 // The header is bytes 0..j and is split only to read the status. When no "OK;" was
-                // seen, j stays 0 and only one byte is split.
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j + 1));
+                // seen, j stays 0 and the whole line up to the CR is split.
+                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
                 strBuf = strVer.Split(chrSplit);
 
@@ -962,7 +962,7 @@ namespace GPRS_Utility
                     i++;
                 }
 
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j + 1));
+                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
                 strBuf = strVer.Split(chrSplit);
 
@@ -1218,7 +1218,7 @@ namespace GPRS_Utility
                     i++;
                 }
 
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j + 1));
+                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
                 strBuf = strVer.Split(chrSplit);
 

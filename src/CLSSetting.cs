@@ -79,8 +79,8 @@ namespace GPRS_Utility
             {
                 string strCmd = "@DEBUG" + strSplit + iEnb;
                 frmMain.serialPort1.Write(strCmd + strEnd);
-                // With iEnb 0 the loop keeps reading while lines arrive. With any other value it
-                // waits until a line is returned.
+                // With iEnb 0 the loop keeps reading while lines arrive, and the read timeout that
+                // ends it counts as success. With any other value it waits until a line is returned.
                 if (iEnb == 0)
                 {
                     do
@@ -98,6 +98,11 @@ namespace GPRS_Utility
                 // No debug output is passed back. The report is always null.
                 strReport = null ;
                 return true;
+            }
+            catch (TimeoutException)
+            {
+                strReport = null ;
+                return iEnb == 0;
             }
             catch 
             {

@@ -122,6 +122,15 @@ namespace GPRS_Utility.Tests
                 Assert.Equal("(-CLR)", text);
                 Assert.True(get.getDIDescriptionU(7, out text, out r));
                 Assert.Null(text);
+
+                // A description or message never set is answered ER: the read still succeeds, with no text.
+                Assert.True(get.getDIDescription(6, out text, out r));
+                Assert.Null(text);
+                Assert.EndsWith(";ER", r);
+                Assert.True(get.getDODescription(0, out text, out r));
+                Assert.Null(text);
+                Assert.True(get.getEventMsg(13, out text, out r));
+                Assert.Null(text);
             }
         }
 
@@ -154,7 +163,10 @@ namespace GPRS_Utility.Tests
                 Assert.Equal(0, set.setCPIN("1111", null, out r));
                 Assert.Equal(1, set.setCPIN("4321", null, out r));
                 Assert.Equal(-1, set.setCPIN("4321", null, out r));
+                // Debug off reads until the unit falls silent.
+                Assert.True(set.set99Debug(0, out r));
                 frmMain.serialPort1.Close();
+                Assert.False(set.set99Debug(0, out r));
                 Assert.Equal(-2, get.getLogin("1234", out pinCode, out r));
                 Assert.Equal(-1, set.setCPIN("4321", null, out r));
             }
