@@ -418,7 +418,7 @@ namespace GPRS_Utility
 		            strTmp = listView1.Items[i].Text;
 		            for(j=1;j<listView1.Items[i].SubItems.Count;j++)
 		            {
-			            strTmp = strTmp +","+ listView1.Items[i].SubItems[j].Text;
+			            strTmp = strTmp +",\""+ listView1.Items[i].SubItems[j].Text.Replace("\"", "\"\"") + "\"";
 		            }
 		            NewRecords.WriteLine(strTmp);
 	            }

@@ -104,6 +104,7 @@ namespace GPRS_Utility
                 MessageBox.Show(strStatus);
                 MFrm.tspMainProgress.Visible = false;
                 MFrm.tsplblCmdStatus.Text = "";
+                frmMain.serialPort1.ReadTimeout = iReadTimeout; //Recover Original timeout
 
                 this.Close();
 
@@ -129,7 +130,9 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 60;
             Application.DoEvents();
 
-            if (bResult &= this.ReadRptInfo())
+            bool bReadRpt = this.ReadRptInfo();
+            bResult &= bReadRpt;
+            if (bReadRpt)
             {
                 strStatus = lookupTable.GetString("strReadRptInfoSuccess");
                 MFrm.setlblCmdStatus(1, strStatus);
@@ -239,6 +242,7 @@ namespace GPRS_Utility
                 MessageBox.Show(strStatus);
                 MFrm.tspMainProgress.Visible = false;
                 MFrm.tsplblCmdStatus.Text = "";
+                frmMain.serialPort1.ReadTimeout = iReadTimeout; //Recover Original timeout
 
                 this.Close();
 
@@ -262,7 +266,9 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 60;
             Application.DoEvents();
 
-            if (bResult &= this.ReadRptInfo())
+            bool bReadRpt = this.ReadRptInfo();
+            bResult &= bReadRpt;
+            if (bReadRpt)
             {
                 strStatus = lookupTable.GetString("strReadRptInfoSuccess");
                 MFrm.setlblCmdStatus(1, strStatus);
@@ -482,7 +488,7 @@ namespace GPRS_Utility
                 }
 
                 // A last report time at the Unix epoch start is shown as "Never".
-                if (this.txtLastRptTime.Text == "1970/01/01 00:00:00")
+                if (RptTimeInfo.dtLastRptTime == new DateTime(1970, 1, 1))
                 {
                     this.txtLastRptTime.Text = "Never";
                 }
