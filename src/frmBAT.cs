@@ -54,7 +54,7 @@ namespace GPRS_Utility
             this.lblBATLevel.Text = "";
             this.lblBATVol.Text = "";
             status = this.rm.GetString("strReading");
-            this.MFrm.setlblCmdStatus(1, status);
+            this.MFrm.setlblCmdStatus(MainCmdInfoShow.OK, status);
             // Lets the status text paint before the blocking serial calls below hold the UI
             // thread.
             Application.DoEvents();
@@ -99,13 +99,13 @@ namespace GPRS_Utility
                 if (success)
                 {
                     status = this.rm.GetString("strReadBATSuccess");
-                    this.MFrm.setlblCmdStatus(1, status);
+                    this.MFrm.setlblCmdStatus(MainCmdInfoShow.OK, status);
                     this.lblBATStatus.ForeColor = this.lblBATLevel.ForeColor = this.lblBATVol.ForeColor = Color.Black;
                 }
                 else
                 {
                     status = this.rm.GetString("strReadBATFail");
-                    this.MFrm.setlblCmdStatus(0, status);
+                    this.MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, status);
                     this.lblBATStatus.ForeColor = this.lblBATLevel.ForeColor = this.lblBATVol.ForeColor = Color.Red;
                 }
                 this.MFrm.tspMainProgress.Value = 100;

@@ -61,7 +61,7 @@ namespace GPRS_Utility
             ClearInfo();
 
             strMsg = rm.GetString("strReading");
-            MFrm.setlblCmdStatus(1, strMsg);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
             Application.DoEvents();
 
             MFrm.tspMainProgress.Value = 0;
@@ -124,13 +124,13 @@ namespace GPRS_Utility
                 }
 
                 strMsg = rm.GetString("strReadCSQSuccess");
-                MFrm.setlblCmdStatus(1, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
             }
             else
             {
                 // On failure the bars and the text stay cleared by ClearInfo.
                 strMsg = rm.GetString("strReadCSQFail");
-                MFrm.setlblCmdStatus(0, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMsg);
             }
 
             MFrm.tspMainProgress.Value = 100;

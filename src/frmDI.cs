@@ -74,7 +74,7 @@ namespace GPRS_Utility
             ClearInfo(); //ClearScreen
 
             strMsg = rm.GetString("strReading");
-            MFrm.setlblCmdStatus(1, strMsg);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
             // Lets the status text paint before the blocking serial calls that follow.
             Application.DoEvents();
             this.Cursor = Cursors.WaitCursor;
@@ -141,7 +141,7 @@ namespace GPRS_Utility
                 { lblDO1.BackColor = Color.Silver; }
 
                 strMsg = rm.GetString("strReadDIsSuccess");
-                MFrm.setlblCmdStatus(1, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
             }
             else
             {
@@ -155,7 +155,7 @@ namespace GPRS_Utility
                 lblDO1.BackColor = Color.Silver;
 
                 strMsg = rm.GetString("strReadDIsFail");
-                MFrm.setlblCmdStatus(0, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMsg);
             }
 
             MFrm.tspMainProgress.Value = 100;
@@ -171,7 +171,7 @@ namespace GPRS_Utility
             bool bFunctionCode = false;
 
             strMsg = rm.GetString("strSetting");
-            MFrm.setlblCmdStatus(1, strMsg);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
             Application.DoEvents();
             this.Cursor = Cursors.WaitCursor;
 
@@ -217,7 +217,7 @@ namespace GPRS_Utility
             if (bFunctionCode)
             {
                 strMsg = rm.GetString("strContrlDOSuccess");
-                MFrm.setlblCmdStatus(1, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMsg);
                 // Only the targeted lamp changes, and only for iCh 0/1 with iONOFF 0/1. Other
                 // values leave both lamps as they were.
                 if(iCh==0 && iONOFF==0)
@@ -241,7 +241,7 @@ namespace GPRS_Utility
             else
             {
                 strMsg = rm.GetString("strContrlDOFail");
-                MFrm.setlblCmdStatus(0, strMsg);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMsg);
                 // After a failed command the output state is unknown, so both lamps are greyed.
                 lblDO0.BackColor = Color.Silver;
                 lblDO1.BackColor = Color.Silver;

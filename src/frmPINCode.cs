@@ -320,7 +320,7 @@ namespace GPRS_Utility
 
             strMessage = rm.GetString("strReading");
             // DoEvents lets the status text paint before the blocking serial calls begin.
-            MFrm.setlblCmdStatus(1, strMessage); Application.DoEvents();
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMessage); Application.DoEvents();
             this.Cursor = Cursors.WaitCursor;
             MFrm.tspMainProgress.Value = 0;
             MFrm.tspMainProgress.Visible = true;
@@ -351,7 +351,7 @@ namespace GPRS_Utility
                 txtPINRemain.Text = iPINRemainTms.ToString();
                 txtPUKRemain.Text = iPUKRemainTms.ToString();
                 strMessage = rm.GetString("strReadRemainPINSuccess");
-                MFrm.setlblCmdStatus(1, strMessage);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMessage);
             }
             else
             {
@@ -359,7 +359,7 @@ namespace GPRS_Utility
                 // decrement after a wrong code still has a number to parse.
                 txtPINRemain.Text = txtPUKRemain.Text = "3";
                 strMessage = rm.GetString("strReadRemainPINFail");
-                MFrm.setlblCmdStatus(0, strMessage);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
             }
             MFrm.tspMainProgress.Value = 100;
             MFrm.tspMainProgress.Visible = false;
@@ -385,7 +385,7 @@ namespace GPRS_Utility
             }
 
             strMessage = rm.GetString("strSetting");
-            MFrm.setlblCmdStatus(1, strMessage); Application.DoEvents();
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMessage); Application.DoEvents();
             this.Cursor = Cursors.WaitCursor;
             MFrm.tspMainProgress.Value = 0;
             MFrm.tspMainProgress.Visible = true;
@@ -420,7 +420,7 @@ namespace GPRS_Utility
 
                 strMessage = rm.GetString("strSetPINCorrect");
                 MessageBox.Show(strMessage);
-                MFrm.setlblCmdStatus(1, "");
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, "");
 
                 MFrm.tspMainProgress.Value = 100;
                 MFrm.tspMainProgress.Visible = false;
@@ -445,7 +445,7 @@ namespace GPRS_Utility
                 {
                     strMessage = rm.GetString("strPINInvalid");
                     MessageBox.Show(strMessage);
-                    MFrm.setlblCmdStatus(0, "");
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, "");
 
                     grpPIN.Visible = false;
 
@@ -455,14 +455,14 @@ namespace GPRS_Utility
                 else
                 {
                     strMessage = rm.GetString("strSetPINError");
-                    MFrm.setlblCmdStatus(0, strMessage);
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                     MessageBox.Show(strMessage);
                 }
             }
             else
             {
                 strMessage = rm.GetString("strSetPINFailed");
-                MFrm.setlblCmdStatus(0, strMessage);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                 MessageBox.Show(strMessage);
             }
 
@@ -492,7 +492,7 @@ namespace GPRS_Utility
             }
 
             strMessage = rm.GetString("strSetting");
-            MFrm.setlblCmdStatus(1, strMessage); Application.DoEvents();
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMessage); Application.DoEvents();
             this.Cursor = Cursors.WaitCursor;
             MFrm.tspMainProgress.Value = 0;
             MFrm.tspMainProgress.Visible = true;
@@ -542,19 +542,19 @@ namespace GPRS_Utility
                 {
                     strMessage = rm.GetString("strPUKInvalid");
                     MessageBox.Show(strMessage);
-                    MFrm.setlblCmdStatus(1, "");
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.OK, "");
                 }
                 else
                 {
                     strMessage = rm.GetString("strSetPINError");
-                    MFrm.setlblCmdStatus(0, strMessage);
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                     MessageBox.Show(strMessage);
                 }
             }
             else
             {
                 strMessage = rm.GetString("strSetPINFailed");
-                MFrm.setlblCmdStatus(0, strMessage);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                 MessageBox.Show(strMessage);
             }
 

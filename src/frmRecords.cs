@@ -138,13 +138,13 @@ namespace GPRS_Utility
                 if (bResult == true)
                 {
                     strMessage = rm.GetString("strReadRptRDSuccess");
-		            MFrm.setlblCmdStatus(1,strMessage);
+		            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strMessage);
                     MessageBox.Show(strMessage);
                 }
                 else
                 {
                     strMessage = rm.GetString("strReadRptRDFail"); 
-                    MFrm.setlblCmdStatus(0,strMessage);
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                     MessageBox.Show(strMessage);
                 }                
             }
@@ -154,7 +154,7 @@ namespace GPRS_Utility
                 // here. The rows added before it stay in the list.
                 Cursor = Cursors.Default;
                 strMessage = rm.GetString("strReadRptRDFail");
-                MFrm.setlblCmdStatus(0,strMessage);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strMessage);
                 MessageBox.Show(strMessage);               
             }
             MFrm.tspMainProgress.Visible = false;
@@ -259,14 +259,14 @@ namespace GPRS_Utility
                 lblRptTotalNum.Text = "0";
                 Cursor = Cursors.Default;
                 strCMD = rm.GetString("strDelRptRDSuccess");
-                MFrm.setlblCmdStatus(1,strCMD);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strCMD);
                 MessageBox.Show(strCMD);               
             }
             else
             {
                 Cursor = Cursors.Default;
                 strCMD = rm.GetString("strDelRptRDFail");
-                MFrm.setlblCmdStatus(0,strCMD);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strCMD);
                 MessageBox.Show(strCMD);
             }
             MFrm.tspMainProgress.Visible = false;
@@ -368,13 +368,13 @@ namespace GPRS_Utility
                 if (bResult == true)
                 {
                     strTmp1 = rm.GetString("strReadRDSucess");
-                    MFrm.setlblCmdStatus(1,strTmp1);
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strTmp1);
                         MessageBox.Show(strTmp1);
                 }
                 else
                 {
                     strTmp2 = rm.GetString("strReadRDFail"); 
-                    MFrm.setlblCmdStatus(0,strTmp2);
+                    MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strTmp2);
                     MessageBox.Show(strTmp2);
                 }                
             }
@@ -382,7 +382,7 @@ namespace GPRS_Utility
             {
                 Cursor = Cursors.Default;
                 strTmp1 = rm.GetString("strReadRDFail");
-                MFrm.setlblCmdStatus(0,strTmp1);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strTmp1);
                 MessageBox.Show(strTmp1);               
             }
             MFrm.tspMainProgress.Visible = false;
@@ -480,14 +480,14 @@ namespace GPRS_Utility
                 lblEvtTotalNum.Text = "0";
                 Cursor = Cursors.Default;
                 strCMD = rm.GetString("strDelEvtRDSuccess");
-                MFrm.setlblCmdStatus(1, strCMD);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strCMD);
                 MessageBox.Show(strCMD);
             }
             else
             {
                 Cursor = Cursors.Default;
                 strCMD = rm.GetString("strDelEvtRDFail");
-                MFrm.setlblCmdStatus(0, strCMD);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strCMD);
                 MessageBox.Show(strCMD);
             }
             MFrm.tspMainProgress.Visible = false;

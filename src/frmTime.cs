@@ -72,7 +72,7 @@ namespace GPRS_Utility
             // null for an unknown key.
             ResourceManager lookupTable = new ResourceManager("GPRS_Utility.Properties.Resources", Assembly.GetExecutingAssembly());
             strStatus = lookupTable.GetString("strSetting");
-            MFrm.setlblCmdStatus(1, strStatus);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
             // Lets the status text repaint before the serial calls block the UI thread.
             Application.DoEvents();
 
@@ -117,13 +117,13 @@ namespace GPRS_Utility
             if (bResult &= this.SMSTmNow())
             {
                 strStatus = lookupTable.GetString("strSetTimeSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtSMSTime.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strSetTimeFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtSMSTime.ForeColor = Color.Red;
             }
 
@@ -135,13 +135,13 @@ namespace GPRS_Utility
             if (bReadRpt)
             {
                 strStatus = lookupTable.GetString("strReadRptInfoSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strReadRptInfoFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Red;
             }
             MFrm.tspMainProgress.Value = 80;
@@ -150,12 +150,12 @@ namespace GPRS_Utility
             if (bResult)
             {
                 strStatus = lookupTable.GetString("strSetTimeSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
             }
             else
             {
                 strStatus = lookupTable.GetString("strSetTimeFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
             }
 
             MFrm.tspMainProgress.Value = 100;
@@ -215,7 +215,7 @@ namespace GPRS_Utility
 
             ResourceManager lookupTable = new ResourceManager("GPRS_Utility.Properties.Resources", Assembly.GetExecutingAssembly());
             strStatus = lookupTable.GetString("strSetting");
-            MFrm.setlblCmdStatus(1, strStatus);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
             Application.DoEvents();
 
             MFrm.tspMainProgress.Value = 0;
@@ -253,13 +253,13 @@ namespace GPRS_Utility
             if (bResult &= this.SMSTmSet())
             {
                 strStatus = lookupTable.GetString("strSetTimeSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtSMSTime.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strSetTimeFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtSMSTime.ForeColor = Color.Red;
             }
 
@@ -271,13 +271,13 @@ namespace GPRS_Utility
             if (bReadRpt)
             {
                 strStatus = lookupTable.GetString("strReadRptInfoSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strReadRptInfoFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Red;
             }
             MFrm.tspMainProgress.Value = 80;
@@ -285,12 +285,12 @@ namespace GPRS_Utility
             if (bResult)
             {
                 strStatus = lookupTable.GetString("strSetTimeSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
             }
             else
             {
                 strStatus = lookupTable.GetString("strSetTimeFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
             }
 
             frmMain.serialPort1.ReadTimeout = iReadTimeout; //Recover Original timeout
@@ -340,7 +340,7 @@ namespace GPRS_Utility
            
             ResourceManager lookupTable = new ResourceManager("GPRS_Utility.Properties.Resources", Assembly.GetExecutingAssembly());
             strStatus = lookupTable.GetString("strReading");
-            MFrm.setlblCmdStatus(1, strStatus);
+            MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
             Application.DoEvents();
 
             MFrm.tspMainProgress.Value = 0;
@@ -376,13 +376,13 @@ namespace GPRS_Utility
             if (this.ReadSMSTime())
             { 
                 strStatus = lookupTable.GetString("strReadTimeSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtSMSTime.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strReadTimeFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtSMSTime.ForeColor = Color.Red;
             }
             
@@ -390,13 +390,13 @@ namespace GPRS_Utility
             if (this.ReadRptInfo())
             {
                 strStatus = lookupTable.GetString("strReadRptInfoSuccess");
-                MFrm.setlblCmdStatus(1, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.OK, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Black;
             }
             else
             {
                 strStatus = lookupTable.GetString("strReadRptInfoFail");
-                MFrm.setlblCmdStatus(0, strStatus);
+                MFrm.setlblCmdStatus(MainCmdInfoShow.Fail, strStatus);
                 this.txtLastRptTime.ForeColor = this.txtNextRptTimeSt.ForeColor = Color.Red;
             }
 
