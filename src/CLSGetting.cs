@@ -833,8 +833,8 @@ namespace GPRS_Utility
             byte[] strResult = new byte[BufferSize];
             int c;
             int i, j;
-            int doub;
-            string strVer;
+            int iTextLen;
+            string strHeader;
             string[] strBuf;
 
             try
@@ -877,19 +877,19 @@ namespace GPRS_Utility
 
                 // The header is bytes 0..j and is split only to read the status. When no "OK;" was
                 // seen, j stays 0 and the whole line up to the CR is split.
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
+                strHeader = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
-                strBuf = strVer.Split(chrSplit);
+                strBuf = strHeader.Split(chrSplit);
 
                 if (strBuf[2] == "OK")
                 {
-                    // doub is the description length. The description runs from just after the
+                    // iTextLen is the description length. The description runs from just after the
                     // header up to the CR.
-                    doub = i - (j + 1);
-                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), doub);
+                    iTextLen = i - (j + 1);
+                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), iTextLen);
                     // The report is rebuilt from the header and the description, without the line
                     // ending.
-                    strReport = strVer + strDescription;
+                    strReport = strHeader + strDescription;
 
                     return true;
                 }
@@ -926,8 +926,8 @@ namespace GPRS_Utility
             byte[] strResult = new byte[BufferSize];
             int c;
             int i, j;
-            int doub;
-            string strVer;
+            int iTextLen;
+            string strHeader;
             string[] strBuf;
 
             try
@@ -962,16 +962,16 @@ namespace GPRS_Utility
                     i++;
                 }
 
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
+                strHeader = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
-                strBuf = strVer.Split(chrSplit);
+                strBuf = strHeader.Split(chrSplit);
 
                 if (strBuf[2] == "OK")
                 {
                     // The description length is the bytes between the header end and the CR.
-                    doub = i - (j + 1);
-                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), doub);
-                    strReport = strVer + strDescription;
+                    iTextLen = i - (j + 1);
+                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), iTextLen);
+                    strReport = strHeader + strDescription;
 
                     return true;
                 }
@@ -1183,8 +1183,8 @@ namespace GPRS_Utility
             byte[] strResult = new byte[BufferSize];
             int c;
             int i, j;
-            int doub;
-            string strVer;
+            int iTextLen;
+            string strHeader;
             string[] strBuf;
 
             try
@@ -1218,16 +1218,16 @@ namespace GPRS_Utility
                     i++;
                 }
 
-                strVer = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
+                strHeader = Encoding.ASCII.GetString(strResult, 0, (j == 0 ? i : j + 1));
 
-                strBuf = strVer.Split(chrSplit);
+                strBuf = strHeader.Split(chrSplit);
 
                 if (strBuf[2] == "OK")
                 {
                     // The message length is the bytes from the header end up to the CR.
-                    doub = i - (j + 1);
-                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), doub);
-                    strReport = strVer + strDescription;
+                    iTextLen = i - (j + 1);
+                    strDescription = Encoding.ASCII.GetString(strResult, (j + 1), iTextLen);
+                    strReport = strHeader + strDescription;
 
                     return true;
                 }

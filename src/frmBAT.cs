@@ -45,8 +45,8 @@ namespace GPRS_Utility
         {
             bool success = false;
             string status = "";
-            int regionId = 0;
-            string mmValues = "";
+            int iPINStatus = 0;
+            string strReport = "";
             string machineId;
             // Clear the old values first so a failed or aborted read never leaves earlier readings
             // on screen.
@@ -61,11 +61,11 @@ namespace GPRS_Utility
             this.MFrm.tspMainProgress.Value = 0;
             this.MFrm.tspMainProgress.Visible = true;
             base.Cursor = Cursors.WaitCursor;
-            this.Getting.getMachineID(out machineId, out mmValues);
+            this.Getting.getMachineID(out machineId, out strReport);
             // Progress steps 0x21 and 0x42 are 33 and 66, roughly thirds of the 100 set at the
             // end.
             this.MFrm.tspMainProgress.Value = 0x21;
-            this.Setting.set99Debug(0, out mmValues);
+            this.Setting.set99Debug(0, out strReport);
             this.MFrm.tspMainProgress.Value = 0x42;
             bool islogin = false;
             // Drop any bytes left in the input buffer so the login-flag reply is not mixed with
@@ -74,7 +74,7 @@ namespace GPRS_Utility
             {
                 frmMain.serialPort1.DiscardInBuffer();
             }
-            this.Getting.getIsLoginFlag(out islogin, out regionId, out mmValues);
+            this.Getting.getIsLoginFlag(out islogin, out iPINStatus, out strReport);
             // When the session is not logged in, reset the progress and status on the main form,
             // close this window, then log out.
             if (!islogin)
@@ -91,7 +91,7 @@ namespace GPRS_Utility
             {
                 // Results go straight into the shared frmMain.M_SysInfo, so other windows see the
                 // latest values even when the read fails.
-                success = this.Getting.getBATInfo(out frmMain.M_SysInfo.iBATStatus, out frmMain.M_SysInfo.iBATLevel, out frmMain.M_SysInfo.iBATmV, out mmValues);
+                success = this.Getting.getBATInfo(out frmMain.M_SysInfo.iBATStatus, out frmMain.M_SysInfo.iBATLevel, out frmMain.M_SysInfo.iBATmV, out strReport);
                 this.lblBATStatus.Text = frmMain.M_SysInfo.iBATStatus.ToString();
                 this.lblBATLevel.Text = frmMain.M_SysInfo.iBATLevel.ToString();
                 this.lblBATVol.Text = frmMain.M_SysInfo.iBATmV.ToString();

@@ -311,7 +311,7 @@ namespace GPRS_Utility
             string strMessage;
 
             string strData;
-            int iTimeout;
+            int iPINStatus;
             bool bLoginFlag = false;
 
             bool bCPINRemain = false;
@@ -330,7 +330,7 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 30;
             Setting.set99Debug(0, out strData);
             MFrm.tspMainProgress.Value = 60;
-            Getting.getIsLoginFlag(out bLoginFlag, out iTimeout, out strData);
+            Getting.getIsLoginFlag(out bLoginFlag, out iPINStatus, out strData);
             if (bLoginFlag == false)
             {
                 this.Cursor = Cursors.Default;
@@ -371,7 +371,7 @@ namespace GPRS_Utility
             string strMessage;
 
             string strData;
-            int iTimeout;
+            int iPINStatus;
 
             int iPINResult;
             int iWait = frmMain.serialPort1.ReadTimeout;
@@ -396,7 +396,7 @@ namespace GPRS_Utility
             Setting.set99Debug(0, out strData);
             MFrm.tspMainProgress.Value = 100;
             bool bLoginFlag = false;
-            Getting.getIsLoginFlag(out bLoginFlag, out iTimeout, out strData); 
+            Getting.getIsLoginFlag(out bLoginFlag, out iPINStatus, out strData); 
             if (bLoginFlag == false)
             {
                 this.Cursor = Cursors.Default;
@@ -478,7 +478,7 @@ namespace GPRS_Utility
             string strMessage;
 
             string strData;
-            int iTimeout;
+            int iPINStatus;
             bool bLoginFlag = false;
 
             int iPINResult;
@@ -502,7 +502,7 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 50;
             Setting.set99Debug(0, out strData);
             MFrm.tspMainProgress.Value = 100;
-            Getting.getIsLoginFlag(out bLoginFlag, out iTimeout, out strData);
+            Getting.getIsLoginFlag(out bLoginFlag, out iPINStatus, out strData);
             if (bLoginFlag == false)
             {
                 this.Cursor = Cursors.Default;

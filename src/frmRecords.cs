@@ -47,13 +47,13 @@ namespace GPRS_Utility
             uint nTotalNum, nRecordID;
             string Year, Day, Time, strTmp;
             uint[] nCi = new uint[6];
-            uint nCsq;
-            string DeviceID;
-            string pinCode;
+            uint nPhoNum;
+            string strReport;
+            string strMachineID;
             DateTime ENTime;
             uint i, j;
             bool bResult = true;
-            int nretValue;
+            int iPINStatus;
             MFrm.tspMainProgress.Visible = true;
             MFrm.tspMainProgress.Value = 0;
             Cursor = Cursors.WaitCursor;
@@ -63,14 +63,14 @@ namespace GPRS_Utility
                 // it empty, not stale.
                 lsvRptRD.Items.Clear();
                 //Get MachineID
-                Getting.getMachineID(out pinCode, out DeviceID);
+                Getting.getMachineID(out strMachineID, out strReport);
                 //Debug Off
-                Setting.set99Debug(0, out DeviceID);
+                Setting.set99Debug(0, out strReport);
                 //Is login?
                 bool Isloginflag = false;
                 // Every device action in this form checks the login first. A session that is not
                 // logged in is ended through the main form, and nothing is read or deleted.
-                Getting.getIsLoginFlag(out Isloginflag, out nretValue,out DeviceID);
+                Getting.getIsLoginFlag(out Isloginflag, out iPINStatus,out strReport);
 
                 if (!Isloginflag)
                 {
@@ -86,14 +86,14 @@ namespace GPRS_Utility
                 // is set to 100 at the end.
                 MFrm.tspMainProgress.Value = 10;
                 //Get Total Number
-                bResult &= Getting.getAutoRptRD(0, out nTotalNum, out Year, out Time, out Day, out strTmp, out nCi[0], out nCi[1], out nCi[2], out nCi[3], out nCi[4], out nCi[5], out nCsq, out DeviceID);
+                bResult &= Getting.getAutoRptRD(0, out nTotalNum, out Year, out Time, out Day, out strTmp, out nCi[0], out nCi[1], out nCi[2], out nCi[3], out nCi[4], out nCi[5], out nPhoNum, out strReport);
                 // The count shows even when some of the reads that follow fail.
                 lblRptTotalNum.Text = nTotalNum.ToString();                
                 //Store to lsvitem[i]
                 for (i = 0; i < nTotalNum; i++)
                 {
                     //Get Records
-                    bResult &= Getting.getAutoRptRD((i + 1), out nRecordID, out Year, out Time, out Day, out strTmp, out nCi[0], out nCi[1], out nCi[2], out nCi[3], out nCi[4], out nCi[5], out nCsq, out DeviceID);
+                    bResult &= Getting.getAutoRptRD((i + 1), out nRecordID, out Year, out Time, out Day, out strTmp, out nCi[0], out nCi[1], out nCi[2], out nCi[3], out nCi[4], out nCi[5], out nPhoNum, out strReport);
                     //Set Number in first column
                     lsvitem[i] = new ListViewItem();
                     lsvitem[i].Text = Convert.ToString(i + 1);//No.of record
@@ -115,12 +115,12 @@ namespace GPRS_Utility
                         ENTime = Convert.ToDateTime(MFrm.strDefaultDate);
                         lsvitem[i].SubItems.Add(ENTime.ToString("yyyy/MM/dd HH:mm:ss"));//time
                     }
-                    //Set Csq in third column
-                    lsvitem[i].SubItems.Add(Convert.ToString(nCsq));
+                    //Set phone number in third column
+                    lsvitem[i].SubItems.Add(Convert.ToString(nPhoNum));
                     //Set CI's after 3rd columns
                     for (j = 0; j <= 5; j++)
                     {
-                        // Six CI columns follow Csq, filled from nCi[0] to nCi[5] in order.
+                        // Six CI columns follow the phone number, filled from nCi[0] to nCi[5] in order.
                         lsvitem[i].SubItems.Add(nCi[j].ToString());//CI
                     }
                     lsvRptRD.Items.Add(lsvitem[i]);
@@ -181,7 +181,7 @@ namespace GPRS_Utility
                     // the export.
                     System.IO.StreamWriter NewRecords = new System.IO.StreamWriter(ExportStream, System.Text.Encoding.Unicode);
                     // The header names nine columns, matching the nine ListView columns filled by
-                    // the read: number, date, Csq, then CI0 to CI5.
+                    // the read: number, date, phone number, then CI0 to CI5.
                     strTmp = "No,Report Date,Number,CI0,CI1,CI2,CI3,CI4,CI5";
                     NewRecords.WriteLine(strTmp);
                     //Write the listView data into csv file
@@ -218,8 +218,8 @@ namespace GPRS_Utility
         /// </summary>
         private void btnRptRD_DeleteAll_Click(object sender, EventArgs e)
         {   //Check Request and Login, and call DeleteAptRD to Delete, and Update
-            string strCMD, DeviceID, pinCode, strTitle;
-            int nretValue;
+            string strCMD, strReport, strMachineID, strTitle;
+            int iPINStatus;
             DialogResult drResult;
             bool bResult = true;
 
@@ -232,12 +232,12 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 0;
             Cursor = Cursors.WaitCursor;
             //Get MachineID
-            Getting.getMachineID(out pinCode, out DeviceID);
+            Getting.getMachineID(out strMachineID, out strReport);
             //Debug Off
-            Setting.set99Debug(0, out DeviceID);
+            Setting.set99Debug(0, out strReport);
             //Is login?
             bool Isloginflag = false;
-            Getting.getIsLoginFlag(out Isloginflag, out nretValue,out DeviceID);
+            Getting.getIsLoginFlag(out Isloginflag, out iPINStatus,out strReport);
             if (!Isloginflag)
             {
                 Cursor = Cursors.Default;
@@ -251,7 +251,7 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 60;            
             // The list and total are cleared only when the device reports success. On failure both
             // keep the last read.
-            bResult = Setting.DeleteAptRD(out DeviceID);
+            bResult = Setting.DeleteAptRD(out strReport);
             MFrm.tspMainProgress.Value = 100;
             if (bResult)
             {
@@ -281,10 +281,10 @@ namespace GPRS_Utility
             uint nTotalNum, nRecordID, EvtID, EvtNumber, EvtCi;
             string Year, Time, strTmp1,strTmp2;
 
-            string DeviceID = "", pinCode = "";
+            string strReport = "", strMachineID = "";
             DateTime ENTime; //easy to convert date&time
             bool bResult = true;
-            int nretValue;
+            int iPINStatus;
             MFrm.tspMainProgress.Visible = true;
             MFrm.tspMainProgress.Value = 0;
             Cursor = Cursors.WaitCursor;
@@ -293,11 +293,11 @@ namespace GPRS_Utility
                 listView1.Items.Clear();
                 // Machine ID, debug off and login check come in the same order as in the report
                 // read.
-                Getting.getMachineID(out pinCode, out DeviceID);;
-                Setting.set99Debug(0, out DeviceID);
+                Getting.getMachineID(out strMachineID, out strReport);;
+                Setting.set99Debug(0, out strReport);
                 //Is login?
                 bool Isloginflag = false;
-                Getting.getIsLoginFlag(out Isloginflag, out nretValue, out DeviceID);
+                Getting.getIsLoginFlag(out Isloginflag, out iPINStatus, out strReport);
 
                 if (!Isloginflag)
                 {
@@ -317,15 +317,15 @@ namespace GPRS_Utility
                 }
                 //Show Event Message
                 for (int j = 0; j < frmMain.SystemEvtNum + frmMain.CustomEvtNum; j++)
-                    bResult &= Getting.getEventMsgU((uint)j + 1, out rdEvt[j + 1].cMessage, out DeviceID);
+                    bResult &= Getting.getEventMsgU((uint)j + 1, out rdEvt[j + 1].cMessage, out strReport);
                 //Get Total Number
-                bResult &= Getting.getEventRD(0, out nTotalNum, out Year, out Time, out EvtID, out EvtNumber, out EvtCi, out DeviceID);
+                bResult &= Getting.getEventRD(0, out nTotalNum, out Year, out Time, out EvtID, out EvtNumber, out EvtCi, out strReport);
                 lblEvtTotalNum.Text = nTotalNum.ToString();                
                 //Show Event RD
                 for (int j = 0; j < nTotalNum; j++)
                 {
                     //Get Records
-                    bResult &= Getting.getEventRD((uint)j + 1, out nRecordID, out Year, out Time, out EvtID, out EvtNumber, out EvtCi, out DeviceID);
+                    bResult &= Getting.getEventRD((uint)j + 1, out nRecordID, out Year, out Time, out EvtID, out EvtNumber, out EvtCi, out strReport);
                     //Set Number in first column
                     lsvitem[j] = new ListViewItem();
                     lsvitem[j].Text = Convert.ToString(j + 1);//no
@@ -440,9 +440,9 @@ namespace GPRS_Utility
         /// </summary>
         private void btnEvtRD_DeleteAll_Click(object sender, EventArgs e)
         {
-            string strCMD, DeviceID, pinCode,  strTitle;
+            string strCMD, strReport, strMachineID,  strTitle;
             DialogResult drResult ;
-            int nretValue;
+            int iPINStatus;
             bool bResult = true;
 
             strCMD = rm.GetString("strDelEvtRDRequest");//Do you want to delete all the Application Event Records?
@@ -454,12 +454,12 @@ namespace GPRS_Utility
             MFrm.tspMainProgress.Value = 0;
             Cursor = Cursors.WaitCursor;
             //Get MachineID
-            Getting.getMachineID(out pinCode, out DeviceID);
+            Getting.getMachineID(out strMachineID, out strReport);
             //Debug Off
-            Setting.set99Debug(0, out DeviceID);
+            Setting.set99Debug(0, out strReport);
             //Is login?
             bool Isloginflag = false;
-            Getting.getIsLoginFlag(out Isloginflag, out nretValue, out DeviceID);
+            Getting.getIsLoginFlag(out Isloginflag, out iPINStatus, out strReport);
             if (!Isloginflag)
             {
                 Cursor = Cursors.Default;
@@ -472,7 +472,7 @@ namespace GPRS_Utility
             }
             MFrm.tspMainProgress.Value = 60;            
             // The event list is cleared only when the device confirms the delete.
-            bResult = Setting.DeleteEventRD(out DeviceID);
+            bResult = Setting.DeleteEventRD(out strReport);
             MFrm.tspMainProgress.Value = 100;
             if (bResult)
             {

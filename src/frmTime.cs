@@ -61,8 +61,8 @@ namespace GPRS_Utility
         {
             string strResult;
             string strStatus;
-            string strWaitData;
-            int nRetryCount;
+            string strMachineID;
+            int iPINStatus;
             int iReadTimeout = frmMain.serialPort1.ReadTimeout; //Save Original timeout
             bool bResult = true;
 
@@ -84,7 +84,7 @@ namespace GPRS_Utility
             //Reduce Read Timeout, increase operation speed
             frmMain.serialPort1.ReadTimeout = 1500;
 
-            this.Getting.getMachineID(out strWaitData, out strResult);
+            this.Getting.getMachineID(out strMachineID, out strResult);
             MFrm.tspMainProgress.Value = 20;
             this.Setting.set99Debug(0, out strResult);
             MFrm.tspMainProgress.Value = 40;
@@ -94,7 +94,7 @@ namespace GPRS_Utility
             if (frmMain.serialPort1.IsOpen)
                 frmMain.serialPort1.DiscardInBuffer();
 
-            this.Getting.getIsLoginFlag(out bIsLogin, out nRetryCount, out strResult);
+            this.Getting.getIsLoginFlag(out bIsLogin, out iPINStatus, out strResult);
             // Not logged in: nothing is set, the cursor and progress bar are reset, and the main
             // form logs out.
             if (!bIsLogin)
@@ -206,8 +206,8 @@ namespace GPRS_Utility
         {
             string strResult;
             string strStatus;
-            string strWaitData;
-            int nRetryCount;
+            string strMachineID;
+            int iPINStatus;
             int iReadTimeout = frmMain.serialPort1.ReadTimeout; //Save Original timeout
             bool bResult = true;
 
@@ -226,7 +226,7 @@ namespace GPRS_Utility
             //Reduce Read Timeout, increase operation speed
             frmMain.serialPort1.ReadTimeout = 1500;
 
-            this.Getting.getMachineID(out strWaitData, out strResult);
+            this.Getting.getMachineID(out strMachineID, out strResult);
             MFrm.tspMainProgress.Value = 20;
             this.Setting.set99Debug(0, out strResult);
             MFrm.tspMainProgress.Value = 40;
@@ -234,7 +234,7 @@ namespace GPRS_Utility
             if (frmMain.serialPort1.IsOpen)
                 frmMain.serialPort1.DiscardInBuffer();
 
-            this.Getting.getIsLoginFlag(out bIsLogin, out nRetryCount, out strResult);
+            this.Getting.getIsLoginFlag(out bIsLogin, out iPINStatus, out strResult);
             if (!bIsLogin)
             {
                 this.Cursor = Cursors.Default;
@@ -335,8 +335,8 @@ namespace GPRS_Utility
 
             string strStatus;
             string strResult;
-            string strWaitData;
-            int nRetryCount;
+            string strMachineID;
+            int iPINStatus;
            
             ResourceManager lookupTable = new ResourceManager("GPRS_Utility.Properties.Resources", Assembly.GetExecutingAssembly());
             strStatus = lookupTable.GetString("strReading");
@@ -348,7 +348,7 @@ namespace GPRS_Utility
 
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-            this.Getting.getMachineID(out strWaitData, out strResult);
+            this.Getting.getMachineID(out strMachineID, out strResult);
             MFrm.tspMainProgress.Value = 20;
             this.Setting.set99Debug(0, out strResult);
             MFrm.tspMainProgress.Value = 40;
@@ -356,7 +356,7 @@ namespace GPRS_Utility
             if (frmMain.serialPort1.IsOpen)
                 frmMain.serialPort1.DiscardInBuffer();
 
-            this.Getting.getIsLoginFlag(out bIsLogin, out nRetryCount, out strResult);
+            this.Getting.getIsLoginFlag(out bIsLogin, out iPINStatus, out strResult);
             if (!bIsLogin)
             {
                 this.Cursor = Cursors.Default;
@@ -411,7 +411,7 @@ namespace GPRS_Utility
             string strResult;
             string strDate;
             string strTime;
-            string strTitle;
+            string strDateTime;
 
             bool bResult = false;
 
@@ -422,10 +422,10 @@ namespace GPRS_Utility
                 // Convert.ToInt32 drops leading zeros, so a time of "090503" becomes "9:5:3"
                 // before parsing. A date shorter than 8 characters, a time shorter than 6, or a
                 // null reply throws and is caught as failure.
-                strTitle = Convert.ToInt32(strDate.Substring(0, 4)) + "/" + Convert.ToInt32(strDate.Substring(4, 2)) + "/" + Convert.ToInt32(strDate.Substring(6, 2)) +
+                strDateTime = Convert.ToInt32(strDate.Substring(0, 4)) + "/" + Convert.ToInt32(strDate.Substring(4, 2)) + "/" + Convert.ToInt32(strDate.Substring(6, 2)) +
                            " " + Convert.ToInt32(strTime.Substring(0, 2)) + ":" + Convert.ToInt32(strTime.Substring(2, 2)) + ":" + Convert.ToInt32(strTime.Substring(4, 2));
 
-                RptTimeInfo.dtSMSTime = Convert.ToDateTime(strTitle);
+                RptTimeInfo.dtSMSTime = Convert.ToDateTime(strDateTime);
                 this.txtSMSTime.Text = RptTimeInfo.dtSMSTime.ToString("yyyy/MM/dd HH:mm:ss");
 
             }
@@ -449,7 +449,7 @@ namespace GPRS_Utility
             string[] strDate = new string[3];
             string[] strTime = new string[3];
             string strRptMode;
-            string strTitle;
+            string strDateTime;
             bool bResult = false;
             uint nRptMode;
             uint nAutoReportDay;
@@ -471,13 +471,13 @@ namespace GPRS_Utility
                 }
 
                 bResult &= Getting.getSMSNextRptTime(out strDate[1], out strTime[1], out strDate[2], out strTime[2], out strResult);
-                strTitle = Convert.ToInt32(strDate[1].Substring(0, 4)) + "/" + Convert.ToInt32(strDate[1].Substring(4, 2)) + "/" + Convert.ToInt32(strDate[1].Substring(6, 2)) +
+                strDateTime = Convert.ToInt32(strDate[1].Substring(0, 4)) + "/" + Convert.ToInt32(strDate[1].Substring(4, 2)) + "/" + Convert.ToInt32(strDate[1].Substring(6, 2)) +
                           " " + Convert.ToInt32(strTime[1].Substring(0, 2)) + ":" + Convert.ToInt32(strTime[1].Substring(2, 2)) + ":" + Convert.ToInt32(strTime[1].Substring(4, 2));
-                RptTimeInfo.dtNextRptTimeSt = Convert.ToDateTime(strTitle);
+                RptTimeInfo.dtNextRptTimeSt = Convert.ToDateTime(strDateTime);
 
-                strTitle = Convert.ToInt32(strDate[2].Substring(0, 4)) + "/" + Convert.ToInt32(strDate[2].Substring(4, 2)) + "/" + Convert.ToInt32(strDate[2].Substring(6, 2)) +
+                strDateTime = Convert.ToInt32(strDate[2].Substring(0, 4)) + "/" + Convert.ToInt32(strDate[2].Substring(4, 2)) + "/" + Convert.ToInt32(strDate[2].Substring(6, 2)) +
                             " " + Convert.ToInt32(strTime[2].Substring(0, 2)) + ":" + Convert.ToInt32(strTime[2].Substring(2, 2)) + ":" + Convert.ToInt32(strTime[2].Substring(4, 2));
-                RptTimeInfo.dtLastRptTime = Convert.ToDateTime(strTitle);
+                RptTimeInfo.dtLastRptTime = Convert.ToDateTime(strDateTime);
 
                 this.txtNextRptTimeSt.Text = RptTimeInfo.dtNextRptTimeSt.ToString("yyyy/MM/dd HH:mm:ss");
                 this.txtLastRptTime.Text = RptTimeInfo.dtLastRptTime.ToString("yyyy/MM/dd HH:mm:ss");
