@@ -74,7 +74,7 @@ namespace GPRS_Utility
                     // The login flag comes as a number: 0 becomes false and any nonzero value
                     // becomes true. A non-numeric field throws and lands in the catch.
                     bFlag = Convert.ToBoolean(Convert.ToInt32(strBuf[3]));
-                    PINStatus = Convert.ToInt32(Convert.ToInt32(strBuf[4]));
+                    PINStatus = Convert.ToInt32(strBuf[4]);
 
                     return true;
                 }

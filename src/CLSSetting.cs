@@ -17,7 +17,7 @@ namespace GPRS_Utility
         /// without touching the serial port. The delete, DO control and reset commands below do not
         /// check it and always send.
         /// </summary>
-        public bool IsSaveFile = new bool();
+        public bool IsSaveFile = false;
         /// <summary>
         /// Save mode gives each command a fixed slot. 0–3 hold the identity and password commands,
         /// 4+ the phone contacts, 8+ the counter alarms, 19+ the counters, 25+ DI types, 35+ DI
@@ -307,7 +307,7 @@ namespace GPRS_Utility
             string strCmd = "@SETBAT" + strSplit + iPercent + strSplit + iEnb;
             if (IsSaveFile == true)
             {
-                strSaveCmd[18] = strCmd; ;
+                strSaveCmd[18] = strCmd;
                 strReport = null;
                 return true;
             }
@@ -763,7 +763,7 @@ namespace GPRS_Utility
         // 設定信件附檔大小和總大小
         public bool set82FileSize(uint iAttaSize, uint iEmailSize, out string strReport)
         {
-            string strCmd = "@SFILE" + strSplit + iAttaSize + strSplit + iEmailSize; ;
+            string strCmd = "@SFILE" + strSplit + iAttaSize + strSplit + iEmailSize;
             if (IsSaveFile == true) 
             {
                 strSaveCmd[101] = strCmd;

@@ -62,11 +62,9 @@ namespace GPRS_Utility
             this.MFrm.tspMainProgress.Visible = true;
             base.Cursor = Cursors.WaitCursor;
             this.Getting.getMachineID(out machineId, out strReport);
-            // Progress steps 0x21 and 0x42 are 33 and 66, roughly thirds of the 100 set at the
-            // end.
-            this.MFrm.tspMainProgress.Value = 0x21;
+            this.MFrm.tspMainProgress.Value = 33;
             this.Setting.set99Debug(0, out strReport);
-            this.MFrm.tspMainProgress.Value = 0x42;
+            this.MFrm.tspMainProgress.Value = 66;
             bool islogin = false;
             // Drop any bytes left in the input buffer so the login-flag reply is not mixed with
             // leftovers from earlier commands.

@@ -144,7 +144,7 @@ namespace GPRS_Utility
             }
             for (int i = 0; i <= 5; i++)
             {
-                ((MaskedTextBox)grpCounter.Controls[i].Controls[2]).Enabled = false;
+                grpCounter.Controls[i].Controls[2].Enabled = false;
                 chkTmp = (CheckBox)grpCounter.Controls[i].Controls[3];
                 chkTmp.Checked = false;
                 // A failed read for one counter does not stop the loop. Each result is ANDed into
@@ -159,7 +159,7 @@ namespace GPRS_Utility
                     grpCounter.Controls[i].Controls[2].Enabled = true;
                     chkTmp.Checked = true;
                 }
-                ((MaskedTextBox)grpCounter.Controls[i].Controls[2]).Text = CounterInfo.lCounters[i].ToString();
+                grpCounter.Controls[i].Controls[2].Text = CounterInfo.lCounters[i].ToString();
 
                 ShowLED(i, CounterInfo.lCounters[i]);
             }
@@ -354,8 +354,7 @@ namespace GPRS_Utility
         private void chkAlarm_CheckedChanged(object sender, EventArgs e)
         {
             int iTmp;
-            CheckBox chkTmp = new CheckBox();
-            chkTmp = (CheckBox)sender;
+            CheckBox chkTmp = (CheckBox)sender;
             for (iTmp = 0; iTmp <= 5; iTmp++)
             {
                 if (grpCounter.Controls[iTmp].Controls[3].Name == chkTmp.Name)
@@ -370,11 +369,11 @@ namespace GPRS_Utility
 
             if (chkTmp.Checked)
             {
-                ((MaskedTextBox)grpCounter.Controls[iTmp].Controls[2]).Enabled = true;
+                grpCounter.Controls[iTmp].Controls[2].Enabled = true;
             }
             else
             {
-                ((MaskedTextBox)grpCounter.Controls[iTmp].Controls[2]).Enabled = false;
+                grpCounter.Controls[iTmp].Controls[2].Enabled = false;
             }
             // An empty box is filled with 0 so that a later Set can parse it.
             if (grpCounter.Controls[iTmp].Controls[2].Text == "")
@@ -390,8 +389,7 @@ namespace GPRS_Utility
         private void txtCounter_Leave(object sender, EventArgs e)
         {
             int iTmp;
-            MaskedTextBox txtTmp = new MaskedTextBox();
-            txtTmp = (MaskedTextBox)sender;
+            MaskedTextBox txtTmp = (MaskedTextBox)sender;
             for (iTmp = 0; iTmp <= 5; iTmp++)
             {
                 if (grpCounter.Controls[iTmp].Controls[2].Name == txtTmp.Name)

@@ -72,7 +72,7 @@ namespace GPRS_Utility
 				// These two calls run before sign-in, and their results are not checked. Only
 				// getLogin decides the outcome.
 				Getting.getMachineID(out strM1,out strMsg);
-				Setting.set99Debug((uint)0x00,out strMsg);
+				Setting.set99Debug(0,out strMsg);
 				iR1=Getting.getLogin(txtPwd.Text ,out iPINErrorCode,out strMsg);
 				this.Cursor=System.Windows.Forms.Cursors.Default;
 				// iR1 is 1 for signed in, -1 for a wrong password and -2 for no device answering.

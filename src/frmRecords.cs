@@ -293,7 +293,7 @@ namespace GPRS_Utility
                 listView1.Items.Clear();
                 // Machine ID, debug off and login check come in the same order as in the report
                 // read.
-                Getting.getMachineID(out strMachineID, out strReport);;
+                Getting.getMachineID(out strMachineID, out strReport);
                 Setting.set99Debug(0, out strReport);
                 //Is login?
                 bool Isloginflag = false;

@@ -176,7 +176,6 @@ namespace GPRS_Utility
             string strResult;
             string strCurDate;
             string strCurTime;
-            int iReadTimeout = frmMain.serialPort1.ReadTimeout; //Save Original timeout
 
             try
             {
@@ -310,7 +309,6 @@ namespace GPRS_Utility
             string strResult;
             string strCurDate;
             string strCurTime;
-            int iReadTimeout = frmMain.serialPort1.ReadTimeout; //Save Original timeout
 
             try
             {

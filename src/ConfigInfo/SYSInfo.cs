@@ -191,10 +191,7 @@ namespace ConfigInfo
         public string cPassword;
         public string cServerPhoneNum;
         public string cSIMNumber;
-        /// <summary>
-        /// 0x7d0 is 2000 and 0xfa0 below is 4000.
-        /// </summary>
-        public uint iAttaFileMax = 0x7d0;
+        public uint iAttaFileMax = 2000;
         public uint iBATAlertMV;
         public uint iBATAlertPercent;
         public uint iBATLevel;
@@ -202,7 +199,7 @@ namespace ConfigInfo
         public uint iBATStatus;
         public uint iCheckBATSec;
         public uint iDisEvtHeader;
-        public uint iEMailFileMax = 0xfa0;
+        public uint iEMailFileMax = 4000;
         public uint iEnbAlert05;
         public uint iEnbAutoRtDay;
         public uint iEnbBATAlert;
